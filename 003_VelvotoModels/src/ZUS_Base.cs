@@ -1,0 +1,31 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using Newtonsoft.Json;
+
+namespace Velvoto.Models
+{
+    /// <summary>
+    /// Common record for additional tables; untyped ID, so its JSON type follows whatever the
+    /// payload holds.
+    /// </summary>
+    public class ZUS_Base
+    {
+        public Object ID { get; set; }
+
+        public String Bezeichnung { get; set; }
+
+        public String ErstelltAm { get; set; }
+
+        public String ErstelltVon { get; set; }
+
+        public String GeaendertAm { get; set; }
+
+        public String GeaendertVon { get; set; }
+
+        /// <summary>
+        /// Excluded from JSON, so it only lives on the client side.
+        /// </summary>
+        [JsonIgnore]
+        public String NomeTabella { get; set; }
+    }
+}
