@@ -157,7 +157,7 @@ namespace Velvoto.Models
                 try
                 {
                     if (value != null)
-                        _IDTipoAlert = value.ID;
+                        _IDTipoAlert = value.ID.ToString();
                 }
                 catch { }
 

@@ -50,15 +50,15 @@ namespace Velvoto.Models
             return result;
         }
     
-        public static int CustomFieldToInt(string source) 
+        public static int CustomFieldToInt(string value) 
         {
             int result = 0;
-            if (!string.IsNullOrWhiteSpace(source))
+            if (!string.IsNullOrWhiteSpace(value))
             {
                 try
                 {
                     // A decimal string such as "2.5" fails the conversion here and returns 0.
-                    result = System.Convert.ToInt32(source);
+                    result = System.Convert.ToInt32(value);
                 }
                 catch
                 {

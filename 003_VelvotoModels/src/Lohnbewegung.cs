@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using WelvaLix.Interfaces;
 
 namespace Velvoto.Models
 {

@@ -5,12 +5,11 @@ using Newtonsoft.Json;
 namespace Velvoto.Models
 {
     /// <summary>
-    /// Common record for additional tables; untyped ID, so its JSON type follows whatever the
-    /// payload holds.
+    /// Common record for additional tables.
     /// </summary>
     public class ZUS_Base
     {
-        public Object ID { get; set; }
+        public long ID { get; set; }
 
         public String Bezeichnung { get; set; }
 

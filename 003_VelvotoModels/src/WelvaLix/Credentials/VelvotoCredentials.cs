@@ -11,7 +11,16 @@ namespace WelvaLix.Credentials
 		public string USER;
 		public string PASSWORD;
 		public string DATABASE;
-		public string API_URL;
+		/// <summary>
+		/// The environment variable VELVOTO_API_URL, when set, replaces the address of every
+		/// customisation.
+		/// </summary>
+		public string API_URL
+		{
+			get { return System.Environment.GetEnvironmentVariable("VELVOTO_API_URL") ?? _apiUrl; }
+			set { _apiUrl = value; }
+		}
+		private string _apiUrl;
 		public string[] MODULI;
 	}
 }
