@@ -74,9 +74,9 @@ namespace WelvaLix.Personalizzazioni.VelvotoLicenze
 
 			try
 			{
-				// A null ID marks a device that does not exist yet and must be inserted. Any other
+				// An ID of 0 marks a device that does not exist yet and must be inserted. Any other
 				// ID is sent as an update.
-				if (dispositivo.ID == null)
+				if (dispositivo.ID == 0)
                 {
 					ritorno = await VelvotoApi.InsertDispositiviLicenza(dispositivo);
 				}
