@@ -74,6 +74,8 @@ public static class MauiProgram
         Microsoft.Maui.Handlers.EntryHandler.Mapper.AppendToMapping("Entry", (handler, view) => { handler.PlatformView.SetBackgroundColor(Android.Graphics.Color.Transparent); });
         Microsoft.Maui.Handlers.EditorHandler.Mapper.AppendToMapping("Editor", (handler, view) => { handler.PlatformView.SetBackgroundColor(Android.Graphics.Color.Transparent); });
         Microsoft.Maui.Handlers.DatePickerHandler.Mapper.AppendToMapping("DatePicker", (handler, view) => { handler.PlatformView.SetBackgroundColor(Android.Graphics.Color.Transparent); });
+#else
+        Stubs.Host.MauiHost.UseHostStandIn(builder);
 #endif
 
         System.Globalization.CultureInfo currentCulture = new System.Globalization.CultureInfo("it-ch");

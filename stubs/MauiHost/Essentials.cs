@@ -12,7 +12,7 @@ public sealed class FilePreferences : IPreferences
 {
     private readonly object _gate = new();
 
-    private static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "MauiHost", "preferences.json");
+    private static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "MauiHost", "preferences.json");
 
     private Dictionary<string, string> Load() =>
         File.Exists(FilePath) ? JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(FilePath)) : new();

@@ -3,9 +3,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using Clienti.LocalData.Models;
 using CommunityToolkit.Mvvm.Input;
 using WelvaLix;
-using CommunityToolkit.Maui.Views;
 using CommunityToolkit.Maui.Alerts;
-using Clienti.Views.Popup;
 using Clienti.Services;
 using CrossUtils;
 

@@ -40,7 +40,7 @@ namespace Clienti.ViewModels
         {
             // Categories already held in the cached list are reused, so the ERP is queried only
             // when that list is null or empty.
-            var categorieProdotti = WelvaLix.App.CategorieProdotto;
+            var categorieProdotti = App.CategorieProdotto;
             if (categorieProdotti != null && categorieProdotti.Count > 0)
                 return new ObservableCollection<Artikelgruppe>(categorieProdotti);
             else

@@ -13,7 +13,7 @@ public partial class SplashPage : ContentPage
     {
         // Set before any other VelvotoApi call, since the GARSARIA lookup calls below depend on
         // it.
-        VelvotoApi.Personalizzazione = WelvaLix.Constant.Personalizzazioni.GARSARIA;
+        VelvotoApi.Personalizzazione = WelvaLix.Constant.Personalizzazioni.Garsaria;
         InitializeComponent();
         DoBackgroundWork();
     }
