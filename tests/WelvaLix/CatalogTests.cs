@@ -11,6 +11,7 @@ public class CatalogTests : IClassFixture<ErpFixture>
     public CatalogTests(ErpFixture erp)
     {
         _erp = erp;
+        VelvotoApi.DisposeClient();
         VelvotoApi.Personalizzazione = Personalizzazioni.Garsaria;
         Assert.False(string.IsNullOrEmpty(VelvotoApi.Login(VelvotoApi.VelvotoCredentials).Result));
     }
