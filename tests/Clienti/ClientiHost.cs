@@ -52,6 +52,26 @@ public sealed class ClientiHost : IDisposable
 
     public Task Start() => MauiHost.Start(global::Clienti.MauiProgram.CreateMauiApp);
 
+    /// <summary>Starts with a saved user who logs in: ends on the tabs.</summary>
+    public async Task StartLoggedIn()
+    {
+        SaveUser("mario", "porto2026");
+        await Start();
+        await WaitFor(() => MauiHost.Window.Page is global::Clienti.AppShell);
+    }
+
+    /// <summary>The view model of the page the user sees, once that page is a <typeparamref name="TPage"/>.</summary>
+    public static async Task<TViewModel> ViewModelOf<TPage, TViewModel>() where TPage : Page
+    {
+        await WaitFor(() => MauiHost.CurrentPage is TPage);
+        return (TViewModel)MauiHost.CurrentPage.BindingContext;
+    }
+
+    /// <summary>Runs a command, or anything else the user does, on the main thread.</summary>
+    public static Task Do(Func<Task> action) => MauiHost.Dispatcher.DispatchAsync(action);
+
+    public static Task Do(Action action) => MauiHost.Dispatcher.DispatchAsync(action);
+
     public static async Task WaitFor(Func<bool> condition, int seconds = 15)
     {
         var end = DateTime.Now.AddSeconds(seconds);
