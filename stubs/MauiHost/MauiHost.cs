@@ -96,6 +96,26 @@ public static class MauiHost
         reader?.Read(text);
     });
 
+    /// <summary>
+    /// The user taps a tab of the current Shell: a bottom tab, or a top tab of the current one, by
+    /// its title. As the platform does, the tab's page is created and navigated to.
+    /// </summary>
+    public static Task TapTab(string title) => Dispatcher.DispatchAsync(() =>
+    {
+        var shell = (Shell)Window.Page;
+        var section = shell.CurrentItem.Items.FirstOrDefault(s => s.Title == title);
+        if (section != null)
+        {
+            shell.CurrentItem.CurrentItem = section;
+        }
+        else
+        {
+            shell.CurrentItem.CurrentItem.CurrentItem = shell.CurrentItem.CurrentItem.Items.First(c => c.Title == title);
+        }
+        CreateShellContent(shell);
+        ((IShellController)shell).UpdateCurrentState(ShellNavigationSource.ShellSectionChanged);
+    });
+
     private static void Attach(Element element, IMauiContext context)
     {
         if (element is Page page && page.Handler == null)
