@@ -11,6 +11,7 @@ public class ErpStore
 
     private readonly Dictionary<string, List<JsonObject>> _rows = new(StringComparer.OrdinalIgnoreCase);
     private readonly Dictionary<string, string> _keys;
+    private readonly Dictionary<string, string[]> _fields;
     private readonly List<JsonObject> _logins;
     private readonly object _gate = new();
 
@@ -19,6 +20,7 @@ public class ErpStore
     public ErpStore(JsonObject seed)
     {
         _keys = seed["keys"].Deserialize<Dictionary<string, string>>();
+        _fields = seed["fields"].Deserialize<Dictionary<string, string[]>>();
         _logins = Rows(seed["logins"]);
         Stammdaten = seed["Stammdaten"].AsObject();
         foreach (var resource in seed["resources"].AsObject())
@@ -29,6 +31,23 @@ public class ErpStore
         {
             _rows[TablePrefix + table.Key] = Rows(table.Value);
         }
+    }
+
+    /// <summary>
+    /// A row as the ERP answers it: a copy holding every field of its resource that the seed
+    /// lists, null where unset.
+    /// </summary>
+    private JsonObject Answer(string resource, JsonObject row)
+    {
+        var copy = row.DeepClone().AsObject();
+        foreach (var field in _fields.GetValueOrDefault(resource) ?? Array.Empty<string>())
+        {
+            if (!copy.ContainsKey(field))
+            {
+                copy[field] = null;
+            }
+        }
+        return copy;
     }
 
     private static List<JsonObject> Rows(JsonNode array) => array.AsArray().Select(row => row.DeepClone().AsObject()).ToList();
@@ -70,8 +89,8 @@ public class ErpStore
             }
             var wanted = fields?.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
             return new JsonArray(rows.Select(row => wanted == null || wanted.Length == 0
-                ? row.DeepClone()
-                : new JsonObject(row.Where(p => wanted.Contains(p.Key, StringComparer.OrdinalIgnoreCase)).Select(p => KeyValuePair.Create(p.Key, p.Value?.DeepClone())))).ToArray());
+                ? Answer(resource, row)
+                : Answer(resource, new JsonObject(row.Where(p => wanted.Contains(p.Key, StringComparer.OrdinalIgnoreCase)).Select(p => KeyValuePair.Create(p.Key, p.Value?.DeepClone()))))).ToArray());
         }
     }
 
@@ -79,7 +98,8 @@ public class ErpStore
     {
         lock (_gate)
         {
-            return Find(resource, id)?.DeepClone().AsObject();
+            var row = Find(resource, id);
+            return row == null ? null : Answer(resource, row);
         }
     }
 
@@ -112,7 +132,7 @@ public class ErpStore
                 row["Datum"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             }
             rows.Add(row);
-            return row.DeepClone().AsObject();
+            return Answer(resource, row);
         }
     }
 
