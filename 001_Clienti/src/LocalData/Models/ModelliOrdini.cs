@@ -26,6 +26,7 @@ public class ModelliOrdini
     /// <summary>The ERP order this template was read from, if any.</summary>
     public string RiferimentoOrdine { get; set; }
 
+    [ForeignKey(nameof(Models.RigheModelli.idModello))]
     public List<RigheModelli> RigheModelli { get; set; } = new();
 
     [NotMapped]
