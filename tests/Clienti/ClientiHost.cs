@@ -53,9 +53,9 @@ public sealed class ClientiHost : IDisposable
     public Task Start() => MauiHost.Start(global::Clienti.MauiProgram.CreateMauiApp);
 
     /// <summary>Starts with a saved user who logs in: ends on the tabs.</summary>
-    public async Task StartLoggedIn()
+    public async Task StartLoggedIn(string userName = "mario", string password = "porto2026")
     {
-        SaveUser("mario", "porto2026");
+        SaveUser(userName, password);
         await Start();
         await WaitFor(() => MauiHost.Window.Page is global::Clienti.AppShell);
     }
