@@ -1116,6 +1116,7 @@ namespace WelvaLix
                     VelvotoApiModuli = Moduli;
                 }
                 VelvotoAPIEndPoint = EndPoint;
+                Client.BaseUrl = EndPoint;
                 sessionID = await Client.LoginPOSTAsync(GetLoginRequest(User, Password, Database, Moduli));
                 Client.SetSessionID(sessionID);
             }
