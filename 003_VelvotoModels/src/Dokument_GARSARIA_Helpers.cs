@@ -366,8 +366,20 @@ namespace Velvoto.Models
         {
             // Deep copy by a JSON round trip: JsonIgnore properties are not copied directly but
             // follow from the serialized fields, and null members are dropped per
-            // NullValueHandling.Ignore.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Dokument>(Newtonsoft.Json.JsonConvert.SerializeObject(dokumentoSorgente));
+            // NullValueHandling.Ignore, so they are read back as null although the members are
+            // marked Required.AllowNull.
+            var settings = new Newtonsoft.Json.JsonSerializerSettings { ContractResolver = new NullMembersResolver() };
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Dokument>(Newtonsoft.Json.JsonConvert.SerializeObject(dokumentoSorgente), settings);
+        }
+
+        private class NullMembersResolver : Newtonsoft.Json.Serialization.DefaultContractResolver
+        {
+            protected override Newtonsoft.Json.Serialization.JsonProperty CreateProperty(System.Reflection.MemberInfo member, Newtonsoft.Json.MemberSerialization memberSerialization)
+            {
+                var property = base.CreateProperty(member, memberSerialization);
+                property.Required = Newtonsoft.Json.Required.Default;
+                return property;
+            }
         }
 
         public List<Position> GARSARIA_GetRigheImballaggi()
