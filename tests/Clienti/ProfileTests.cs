@@ -69,5 +69,11 @@ public class ProfileTests : IClassFixture<ErpFixture>
         Assert.False(Impostazioni.AppHasUser);
         using var database = new LocalDatabase();
         Assert.Empty(database.Preferiti.ToList());
+
+        var login = (UserLoginViewModel)MauiHost.CurrentPage.BindingContext;
+        await ClientiHost.Do(() => { login.UserName = "mario"; login.Password = "porto2026"; return login.LoginCommand.ExecuteAsync(null); });
+        await ClientiHost.WaitFor(() => MauiHost.Window.Page is AppShell);
+        Assert.True(await MauiHost.Dispatcher.DispatchAsync(() => ModelliOrdini.AggiungiAlCarrello(new Artikel { ArtikelNr = "FRU002" }, new Einheit { EinheitNr = "KG" }, 1, null)));
+        Assert.True(await MauiHost.Dispatcher.DispatchAsync(() => Preferiti.AggiungiRimuoviPreferito(new Artikel { ArtikelNr = "FRU001" }, "Frutta").IsPreferito));
     }
 }

@@ -121,6 +121,8 @@ public partial class UserViewModel : BaseViewModel
                     // logged-out user.
                     dbContext.Database.EnsureDeleted();
                 }
+                // The app's shared context forgets the rows it still holds from the deleted database.
+                App.LocalDB.ChangeTracker.Clear();
 
                 Impostazioni.Clear();
 
