@@ -91,9 +91,7 @@ public static class MauiHost
     /// <summary>The camera sees a code: the QR reader on the current page reads it.</summary>
     public static Task ScanCode(string text) => Dispatcher.DispatchAsync(() =>
     {
-        var reader = (CurrentPage as ContentPage)?.Content as QRCodeReaderView
-            ?? CurrentPage?.GetVisualTreeDescendants().OfType<QRCodeReaderView>().FirstOrDefault();
-        reader?.Read(text);
+        CurrentPage?.GetVisualTreeDescendants().OfType<QRCodeReaderView>().FirstOrDefault()?.Read(text);
     });
 
     /// <summary>
@@ -123,15 +121,15 @@ public static class MauiHost
             var handler = new PageStub();
             handler.SetMauiContext(context);
             page.Handler = handler;
-        }
-        if (element is Shell shell && !shell.Items.Any(i => i.Handler != null))
-        {
-            shell.Navigated += (_, _) =>
+            if (page is Shell shell)
             {
+                shell.Navigated += (_, _) =>
+                {
+                    CreateShellContent(shell);
+                    Report();
+                };
                 CreateShellContent(shell);
-                Report();
-            };
-            CreateShellContent(shell);
+            }
         }
         foreach (var child in element is Page ? ((IElementController)element).LogicalChildren : Enumerable.Empty<Element>())
         {
