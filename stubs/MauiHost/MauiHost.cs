@@ -1,9 +1,9 @@
 // Stand-in for the phone's platform, which MAUI needs to run: on this machine there is no
 // Android. It supplies a main thread with its dispatcher and timers, preferences, the mail
 // client, the answers to alerts, prompts and action sheets (written to standard output; a test
-// sets what the user answers), windows and pages with stub handlers, the creation of the
-// current Shell content, and a camera for the QR reader. Each page that becomes current is
-// written to standard output, so a person can follow the app.
+// sets what the user answers), the app's quitting, windows and pages with stub handlers, the
+// creation of the current Shell content, and a camera for the QR reader. Each page that becomes
+// current is written to standard output, so a person can follow the app.
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Handlers;
@@ -28,6 +28,11 @@ public static class MauiHost
 
     public static Window Window { get; private set; }
 
+    /// <summary>Completes when the app quits (<c>Application.Quit()</c>), as the phone then closes it.</summary>
+    public static Task Closed => _closed.Task;
+
+    private static TaskCompletionSource _closed = new();
+
     /// <summary>
     /// Joins the host to an app's builder; call it before Build(), which wires MainThread to this
     /// dispatcher and makes these services the static defaults.
@@ -51,6 +56,10 @@ public static class MauiHost
         var mauiApp = createMauiApp();
         var context = new MauiContext(mauiApp.Services);
         var app = (Application)mauiApp.Services.GetRequiredService<IApplication>();
+        _closed = new TaskCompletionSource();
+        var appHandler = new ApplicationStub();
+        appHandler.SetMauiContext(context);
+        app.Handler = appHandler;
         var window = (Window)((IApplication)app).CreateWindow(null);
         var handler = new WindowStub();
         handler.SetMauiContext(context);
@@ -96,22 +105,28 @@ public static class MauiHost
 
     /// <summary>
     /// The user taps a tab of the current Shell: a bottom tab, or a top tab of the current one, by
-    /// its title. As the platform does, the tab's page is created and navigated to.
+    /// its title. As the platform's tab bar does, the change is proposed to the Shell (so the page
+    /// left is navigated from), then the tab's page is created and navigated to.
     /// </summary>
     public static Task TapTab(string title) => Dispatcher.DispatchAsync(() =>
     {
         var shell = (Shell)Window.Page;
-        var section = shell.CurrentItem.Items.FirstOrDefault(s => s.Title == title);
+        var item = shell.CurrentItem;
+        var section = item.Items.FirstOrDefault(s => s.Title == title);
         if (section != null)
         {
-            shell.CurrentItem.CurrentItem = section;
+            ((IShellItemController)item).ProposeSection(section);
         }
         else
         {
-            shell.CurrentItem.CurrentItem.CurrentItem = shell.CurrentItem.CurrentItem.Items.First(c => c.Title == title);
+            section = item.CurrentItem;
+            var content = section.Items.First(c => c.Title == title);
+            if (((IShellController)shell).ProposeNavigation(ShellNavigationSource.ShellContentChanged, item, section, content, section.Stack, true))
+            {
+                section.CurrentItem = content;
+            }
         }
         CreateShellContent(shell);
-        ((IShellController)shell).UpdateCurrentState(ShellNavigationSource.ShellSectionChanged);
     });
 
     private static void Attach(Element element, IMauiContext context)
@@ -173,6 +188,18 @@ public static class MauiHost
     {
         Console.WriteLine($"[options] {sheet.Title}: {string.Join(" | ", sheet.Buttons)}");
         return Task.FromResult(sheet.Buttons.FirstOrDefault() ?? sheet.Cancel);
+    }
+
+    private sealed class ApplicationStub() : ElementHandler<IApplication, object>(new PropertyMapper<IApplication>(), new CommandMapper<IApplication, ApplicationStub>
+    {
+        ["Terminate"] = (_, _, _) =>
+        {
+            Console.WriteLine("[quit]");
+            _closed.TrySetResult();
+        },
+    })
+    {
+        protected override object CreatePlatformElement() => new();
     }
 
     private sealed class WindowStub() : ElementHandler<IWindow, object>(new PropertyMapper<IWindow>())

@@ -57,6 +57,22 @@ public class CartTests : IClassFixture<ErpFixture>
     }
 
     [Fact]
+    public async Task The_cart_tab_shows_what_changed_since_its_last_visit()
+    {
+        using var app = new ClientiHost();
+        await app.StartLoggedIn();
+        await MauiHost.TapTab("Carrello");
+        var carrello = await ClientiHost.ViewModelOf<CarrelloPage, CarrelloViewModel>();
+        await ClientiHost.WaitFor(() => carrello.Carrello?.NumeroRighe == 0 && !carrello.IsRunning);
+
+        await MauiHost.TapTab("Preferiti");
+        await ClientiHost.Do(() => ModelliOrdini.AggiungiAlCarrello(new Artikel { ArtikelNr = "FRU001" }, Kg, 3, null));
+        await MauiHost.TapTab("Carrello");
+
+        await ClientiHost.WaitFor(() => MauiHost.CurrentPage is CarrelloPage && carrello.Carrello?.NumeroRighe == 1);
+    }
+
+    [Fact]
     public async Task Sending_the_order_creates_it_in_the_ERP_and_empties_the_cart_but_not_on_a_holiday()
     {
         using var app = new ClientiHost();
