@@ -35,7 +35,7 @@ public class StartTests : IClassFixture<ErpFixture>
     }
 
     [Fact]
-    public async Task Without_the_ERP_the_app_says_it_cannot_connect()
+    public async Task Without_the_ERP_the_app_says_it_cannot_connect_and_quits()
     {
         using var app = new ClientiHost("http://127.0.0.1:1");
 
@@ -43,5 +43,6 @@ public class StartTests : IClassFixture<ErpFixture>
 
         await ClientiHost.WaitFor(() => app.Alerts.Contains("Attenzione: Impossibile collegarsi al sistema. Riprova più tardi"));
         Assert.IsType<SplashPage>(MauiHost.CurrentPage);
+        await ClientiHost.WaitFor(() => MauiHost.Closed.IsCompleted);
     }
 }
