@@ -52,9 +52,16 @@ public class HistoryTests : IClassFixture<ErpFixture>
             global::Clienti.App.LocalDB.SaveChanges();
         });
 
+        var caricamento = storico.RefreshingCommand.ExecutionTask;
+
         await ClientiHost.Do(() => storico.AggiungiAlCarrelloCommand.ExecuteAsync(storico.Ordini[0]));
 
         Assert.Contains("Successo!: I prodotti sono stati aggiunti al carrello!", app.Alerts);
+        Assert.Same(caricamento, storico.RefreshingCommand.ExecutionTask);
+        var refresh = await MauiHost.Dispatcher.DispatchAsync(() => MauiHost.CurrentPage.GetVisualTreeDescendants().OfType<RefreshView>().Single());
+        await ClientiHost.Do(() => ((IRefreshView)refresh).IsRefreshing = true);
+        Assert.NotSame(caricamento, storico.RefreshingCommand.ExecutionTask);
+        await ClientiHost.WaitFor(() => !refresh.IsRefreshing && !storico.IsRunning);
         var carrello = await MauiHost.Dispatcher.DispatchAsync(() => ModelliOrdini.Carrello);
         Assert.Equal(("Urgente\r\nConsegnare prima delle 9", VelvotoApi.GARSARIA_GetDefaultTermineConsegna()), (carrello.NoteOrdine, carrello.DataTermineConsegna.Value));
         Assert.Equal(new[] { "FRU001 10 KG" }, carrello.RigheModelli.Select(r => $"{r.IdArticolo} {r.Quantita} {r.UnitaMisura}"));

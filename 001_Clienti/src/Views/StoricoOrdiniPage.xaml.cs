@@ -14,4 +14,14 @@ public partial class StoricoOrdiniPage : ContentPage
         // Reload on every navigation to the page, so new orders show up.
         NavigatedTo += async (s, e) => await ViewModel.RefreshingCommand.ExecuteAsync(null);
     }
+
+    // The spinner shows while the view model is busy; only the user's pull, which finds it idle,
+    // reloads.
+    void OnPulled(object sender, EventArgs e)
+    {
+        if (!ViewModel.IsRunning)
+        {
+            ViewModel.RefreshingCommand.Execute(null);
+        }
+    }
 }
