@@ -44,7 +44,7 @@ public class ProfileTests : IClassFixture<ErpFixture>
     }
 
     [Fact]
-    public async Task Cancel_closes_and_logout_asks_then_forgets_the_user_and_the_local_data()
+    public async Task Cancel_closes_and_logout_asks_then_forgets_the_user_and_the_local_data_and_greets_the_next_user()
     {
         using var app = new ClientiHost();
         var profilo = await OpenProfile(app, "mario", "porto2026");
@@ -71,8 +71,9 @@ public class ProfileTests : IClassFixture<ErpFixture>
         Assert.Empty(database.Preferiti.ToList());
 
         var login = (UserLoginViewModel)MauiHost.CurrentPage.BindingContext;
-        await ClientiHost.Do(() => { login.UserName = "mario"; login.Password = "porto2026"; return login.LoginCommand.ExecuteAsync(null); });
+        await ClientiHost.Do(() => { login.UserName = "paolo"; login.Password = "paolo2026"; return login.LoginCommand.ExecuteAsync(null); });
         await ClientiHost.WaitFor(() => MauiHost.Window.Page is AppShell);
+        await ClientiHost.WaitFor(() => MauiHost.CurrentPage is ElencoCategoriePage page && page.GetVisualTreeDescendants().OfType<Label>().Any(l => l.Text == "Neri Paolo"));
         Assert.True(await MauiHost.Dispatcher.DispatchAsync(() => ModelliOrdini.AggiungiAlCarrello(new Artikel { ArtikelNr = "FRU002" }, new Einheit { EinheitNr = "KG" }, 1, null)));
         Assert.True(await MauiHost.Dispatcher.DispatchAsync(() => Preferiti.AggiungiRimuoviPreferito(new Artikel { ArtikelNr = "FRU001" }, "Frutta").IsPreferito));
     }

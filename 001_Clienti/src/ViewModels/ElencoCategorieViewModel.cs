@@ -69,6 +69,7 @@ namespace Clienti.ViewModels
         {
             ElencoCategorie = await GetData();
             OnPropertyChanged("ElencoCategorie");
+            OnPropertyChanged(nameof(NomeUtente));
         }
 
         [RelayCommand]
