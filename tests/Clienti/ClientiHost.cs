@@ -63,8 +63,9 @@ public sealed class ClientiHost : IDisposable
     /// <summary>The view model of the page the user sees, once that page is a <typeparamref name="TPage"/>.</summary>
     public static async Task<TViewModel> ViewModelOf<TPage, TViewModel>() where TPage : Page
     {
-        await WaitFor(() => MauiHost.CurrentPage is TPage);
-        return (TViewModel)MauiHost.CurrentPage.BindingContext;
+        object viewModel = null;
+        await WaitFor(() => (viewModel = (MauiHost.CurrentPage as TPage)?.BindingContext) is TViewModel);
+        return (TViewModel)viewModel;
     }
 
     /// <summary>Runs a command, or anything else the user does, on the main thread.</summary>

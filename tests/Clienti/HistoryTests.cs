@@ -16,7 +16,7 @@ public class HistoryTests : IClassFixture<ErpFixture>
         await MauiHost.TapTab("Ordini");
         await MauiHost.TapTab("Storico");
         var storico = await ClientiHost.ViewModelOf<StoricoOrdiniPage, StoricoOrdiniViewModel>();
-        await ClientiHost.WaitFor(() => storico.Ordini?.Count > 0 && !storico.IsRunning);
+        await ClientiHost.WaitFor(() => storico.Ordini?.Count > 0 && !storico.RefreshingCommand.IsRunning && !storico.IsRunning);
         return storico;
     }
 

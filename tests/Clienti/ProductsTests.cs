@@ -8,12 +8,11 @@ namespace Tests.Clienti;
 
 public class ProductsTests : IClassFixture<ErpFixture>
 {
-    private static async Task<ElencoProdottiViewModel> OpenCategory(string categoria)
+    private static async Task TapCategory(string categoria)
     {
         var categorie = await ClientiHost.ViewModelOf<ElencoCategoriePage, ElencoCategorieViewModel>();
         await ClientiHost.WaitFor(() => categorie.ElencoCategorie?.Count > 0);
         await ClientiHost.Do(() => categorie.CategoriaTappedCommand.ExecuteAsync(categorie.ElencoCategorie.First(c => c.ArtikelgruppeNr == categoria)));
-        return await ClientiHost.ViewModelOf<ElencoProdottiPage, ElencoProdottiViewModel>();
     }
 
     private static string[] Names(ElencoProdottiViewModel prodotti) => prodotti.Prodotti.Select(p => p.Bezeichnung1).ToArray();
@@ -23,7 +22,8 @@ public class ProductsTests : IClassFixture<ErpFixture>
     {
         using var app = new ClientiHost();
         await app.StartLoggedIn();
-        var prodotti = await OpenCategory("FRU");
+        await TapCategory("FRU");
+        var prodotti = await ClientiHost.ViewModelOf<ElencoProdottiPage, ElencoProdottiViewModel>();
         await ClientiHost.WaitFor(() => prodotti.IsListVisible && prodotti.Prodotti?.Count == 3 && !prodotti.IsRunning);
         Assert.Equal(new[] { "Arance Tarocco", "Banane", "Mele Golden" }, Names(prodotti));
 
@@ -56,7 +56,7 @@ public class ProductsTests : IClassFixture<ErpFixture>
         using var app = new ClientiHost();
         await app.StartLoggedIn();
 
-        await OpenCategory("LAT");
+        await TapCategory("LAT");
 
         await ClientiHost.WaitFor(() => app.Alerts.Contains("Categoria vuota: La categoria selezionata non contiene articoli!"));
         await ClientiHost.WaitFor(() => MauiHost.CurrentPage is ElencoCategoriePage);
