@@ -66,6 +66,8 @@ public class CartTests : IClassFixture<ErpFixture>
         await ClientiHost.WaitFor(() => carrello.Carrello?.NumeroRighe == 0 && !carrello.IsRunning);
 
         await MauiHost.TapTab("Preferiti");
+        var preferiti = await ClientiHost.ViewModelOf<PreferitiPage, PreferitiViewModel>();
+        await ClientiHost.WaitFor(() => preferiti.ElencoPreferiti != null && !preferiti.IsRunning);
         await ClientiHost.Do(() => ModelliOrdini.AggiungiAlCarrello(new Artikel { ArtikelNr = "FRU001" }, Kg, 3, null));
         await MauiHost.TapTab("Carrello");
 
