@@ -75,9 +75,9 @@ namespace Velvoto.Models
             {
                 try
                 {
-                    // The decimal separator follows the current culture, so "2.5" can parse as 25
-                    // in some cultures.
-                    result = System.Convert.ToDouble(source);
+                    // The text is read with the invariant culture, the dot being the decimal
+                    // separator whatever the machine's culture.
+                    result = System.Convert.ToDouble(source, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch
                 {

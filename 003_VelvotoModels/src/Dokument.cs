@@ -630,8 +630,8 @@ namespace Velvoto.Models
         {
             get
             {
-                // No null check here: throws NullReferenceException when Dokumenttyp is null.
-                return Dokumenttyp.Bezeichnung;
+                // Empty when Dokumenttyp is absent, as in TestoVisualizzato.
+                return Dokumenttyp?.Bezeichnung ?? "";
             }
 
         }

@@ -12,10 +12,9 @@ namespace Velvoto.Models
     {
         /// <summary>
         /// The Guid is written in its standard 36 character form, for example 8-4-4-4-12 hex digits
-        /// with hyphens.
+        /// with hyphens; being a Guid, it takes no string length rule.
         /// </summary>
         [JsonProperty("InstanzNr", NullValueHandling = NullValueHandling.Ignore)]
-        [StringLength(36)]
         public Guid InstanzNr { get; set; }
         [JsonProperty("Name", NullValueHandling = NullValueHandling.Ignore)]
         public string Name { get; set; }

@@ -68,16 +68,16 @@ namespace Velvoto.Models
         {
             get
             {
-                // A null stored value is passed on as an empty string for the converter to handle.
-                return Converters.CustomFieldToDouble(this.Zusatzfelder["Z_ValoreOrdinato"]?.ToString() ?? "");
+                // A null stored value is passed on as an empty string for the converter to handle;
+                // a stored number is written with the invariant culture, as the converter reads it.
+                return Converters.CustomFieldToDouble(System.Convert.ToString(this.Zusatzfelder["Z_ValoreOrdinato"], System.Globalization.CultureInfo.InvariantCulture) ?? "");
             }
             set
             {
-                // Any failure on write, such as a null dictionary, is swallowed and the value is
-                // lost without notice.
+                // A null dictionary is created first, so the value is kept.
                 try
                 {
-                    this.Zusatzfelder["Z_ValoreOrdinato"] = value;
+                    (this.Zusatzfelder ??= new Dictionary<string, object>())["Z_ValoreOrdinato"] = value;
                 }
                 catch
                 {
@@ -114,7 +114,7 @@ namespace Velvoto.Models
             {
                 try
                 {
-                    this.Zusatzfelder["Z_NoteOperatore"] = value;
+                    (this.Zusatzfelder ??= new Dictionary<string, object>())["Z_NoteOperatore"] = value;
                 }
                 catch
                 {
@@ -136,7 +136,7 @@ namespace Velvoto.Models
             {
                 try
                 {
-                    this.Zusatzfelder["Z_Evaso"] = value;
+                    (this.Zusatzfelder ??= new Dictionary<string, object>())["Z_Evaso"] = value;
                 }
                 catch
                 {
@@ -158,7 +158,7 @@ namespace Velvoto.Models
             {
                 try
                 {
-                    this.Zusatzfelder["Z_EvasoCollaboratore"] = value;
+                    (this.Zusatzfelder ??= new Dictionary<string, object>())["Z_EvasoCollaboratore"] = value;
                 }
                 catch
                 {
@@ -211,7 +211,7 @@ namespace Velvoto.Models
                 {
                     // The value, including null, is converted to a Velvoto string before storing;
                     // its meaning depends on the second argument true.
-                    this.Zusatzfelder["Z_EvasoOra"] = Converters.DateTimeToVelvotoString(value, true);
+                    (this.Zusatzfelder ??= new Dictionary<string, object>())["Z_EvasoOra"] = Converters.DateTimeToVelvotoString(value, true);
                 }
                 catch
                 {

@@ -28,7 +28,8 @@ public class ConnectionTests : IClassFixture<ErpFixture>
 
         Assert.False(await VelvotoApi.CheckCredentials("RESTAPI", "sbagliata", "PXRESTAPI", _erp.Url));
         Assert.True(await VelvotoApi.CheckCredentials("RESTAPI", "<PASSWORD>", "PXRESTAPI", _erp.Url));
-        // The checked credentials are not kept: a new login has nothing to log in with.
-        Assert.True(string.IsNullOrEmpty(await VelvotoApi.Login()));
+        // A check leaves the connection in use and its saved credentials as they were.
+        Assert.NotNull(await VelvotoApi.PXAPP_GetDatiAzienda());
+        Assert.False(string.IsNullOrEmpty(await VelvotoApi.Login()));
     }
 }

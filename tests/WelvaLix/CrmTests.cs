@@ -23,6 +23,7 @@ public class CrmTests : IClassFixture<ErpFixture>
         Assert.Equal("Ristorante Al Porto", porto.Name);
         Assert.Equal(new[] { 13 }, (await VelvotoApi.CercaIndirizzo("luca", "Bianchi", null)).Select(a => a.AdressNr));
         Assert.Equal(new[] { 12 }, (await VelvotoApi.CercaIndirizzo(null, "porto", "")).Select(a => a.AdressNr));
+        Assert.Empty(await VelvotoApi.CercaIndirizzo(null, "Dell'Orto", null));
 
         porto.Ort = "Paradiso";
         Assert.True(await VelvotoApi.SalvaIndirizzo(porto));
@@ -51,9 +52,11 @@ public class CrmTests : IClassFixture<ErpFixture>
     public async Task Documents_of_an_address_and_their_attachments()
     {
         Assert.Single(await VelvotoApi.GetDocumentiCorrispondenza(12));
+        Assert.Empty(await VelvotoApi.GetDocumentiCorrispondenza(13));
         Assert.Single(await VelvotoApi.GetDocumentiTicket(12));
         Assert.Empty(await VelvotoApi.GetDocumentiTicket(13));
         Assert.Single(await VelvotoApi.GetDocumentiNewsletter(12));
+        Assert.Empty(await VelvotoApi.GetDocumentiNewsletter(13));
 
         var documenti = await VelvotoApi.GetDocumentiDocumenti(13);
         Assert.Equal(new[] { 5005, 5006, 5003 }, documenti.Select(d => d.DokumentNr));

@@ -16,5 +16,9 @@ public class LicenceTests : IClassFixture<ErpFixture>
         Assert.Null(await Helper.GetDispositiviLicenza("1"));
         Assert.Null(await Helper.SetDispositivoLicenza(new ZUS_LicAppCtrl { IDChiaveLicenza = 1, IDDispositivo = "telefono" }));
         Assert.Null(await Helper.SetDispositivoLicenza(new ZUS_LicAppCtrl { ID = 4, IDChiaveLicenza = 1, IDDispositivo = "telefono" }));
+
+        // The ERP's instance, with all its properties, passes validation.
+        var instanz = new Instanz { InstanzNr = Guid.NewGuid(), Name = "Garsaria" };
+        System.ComponentModel.DataAnnotations.Validator.ValidateObject(instanz, new(instanz), true);
     }
 }

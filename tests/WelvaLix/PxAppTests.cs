@@ -29,6 +29,10 @@ public class PxAppTests : IClassFixture<ErpFixture>
         var paolo = await VelvotoApi.PXAPP_UpdateCredenzialiUtenteApp(103, "paolo", "neri2027");
         Assert.Equal(("paolo", "neri2027"), (paolo.PXAPP_AppUserName, paolo.PXAPP_AppUserPassword));
         Assert.Equal(103, (await VelvotoApi.PXAPP_GetUtenteApp("paolo", "neri2027")).KontaktNr);
+        // A password with an apostrophe is matched as it is typed.
+        Assert.Equal(103, (await VelvotoApi.GARSARIA_UpdateCredenzialiUtenteApp(103, "paolo", "dell'orto")).KontaktNr);
+        Assert.Equal(103, (await VelvotoApi.PXAPP_GetUtenteApp("paolo", "dell'orto")).KontaktNr);
+        Assert.Null(await VelvotoApi.GARSARIA_GetUtenteApp("paolo", "neri2027"));
 
         var (url, headers) = await VelvotoApi.PXAPP_GetURlDownloadDocumento(1, VelvotoApi.PXAPP_TipoDocumentoAllegato.Indirizzi);
         Assert.Equal(_erp.Url + "/pxapi/v4/PRO/Datei/F-0002", url);

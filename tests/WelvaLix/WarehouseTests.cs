@@ -53,6 +53,9 @@ public class WarehouseTests : IDisposable
         Assert.Equal(("03", true, 8), (parziale.Dokumentstatus.DokumentstatusNr, parziale.GARSARIA_PresoInCarico, parziale.GARSARIA_ID_Dipendente_PresoInCarico));
         var totale = await VelvotoApi.GARSARIA_EvadiOrdine(parziale, 7, false, false);
         Assert.Equal(("04", 8), (totale.Dokumentstatus.DokumentstatusNr, totale.GARSARIA_ID_Dipendente_PresoInCarico));
+        // The fresh-cut part is taken on its own, though the normal part is taken already.
+        var quartaGamma = await VelvotoApi.GARSARIA_EvadiOrdine(totale, 7, false, true);
+        Assert.Equal((true, 7), (quartaGamma.GARSARIA_PresoInCarico4Gamma, quartaGamma.GARSARIA_ID_Dipendente_PresoInCarico4Gamma));
 
         // Cancelling recomputes the status from the shipped lines: one of two lines is shipped.
         var inParte = (await VelvotoApi.GARSARIA_GetOrdiniAcquisto(null, null, false, true, null)).Single(o => o.DokumentNr == 5005);
@@ -70,6 +73,20 @@ public class WarehouseTests : IDisposable
         var imballaggi = ordine.GARSARIA_GetRigheImballaggi();
         var cassetta = Assert.Single(imballaggi);
         Assert.Equal(("IMB001", 0.0), (cassetta.Artikel.ArtikelNr, cassetta.GARSARIA_QuantitaEffettiva));
+        // The ordered value reads the same under the Italian culture, as the ERP's text or as set here.
+        var culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
+        try
+        {
+            cassetta.Zusatzfelder["Z_ValoreOrdinato"] = "2.5";
+            Assert.Equal(2.5, cassetta.GARSARIA_ValoreOrdinato);
+            cassetta.GARSARIA_ValoreOrdinato = 1.5;
+            Assert.Equal(1.5, cassetta.GARSARIA_ValoreOrdinato);
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
 
         ordine.GARSARIA_SetRigheImballaggi(imballaggi);
         Assert.Equal(2, ordine.Positionen.Count);

@@ -96,11 +96,11 @@ namespace Velvoto
 
         public Task NotizPUTAsync(int resourceID, ADRNotiz body) => SendAsync<object>(HttpMethod.Put, "Notiz/" + resourceID, null, body);
 
-        public Task<List<Brief>> BriefAllAsync(int? limit = null, int? dep = null) => SendAsync<List<Brief>>(HttpMethod.Get, "Brief", new { limit, dep });
+        public Task<List<Brief>> BriefAllAsync(string filter = null, int? limit = null, int? dep = null) => SendAsync<List<Brief>>(HttpMethod.Get, "Brief", new { filter, limit, dep });
 
         public Task<List<Serviceauftrag>> ServiceauftragAllAsync(string filter = null, int? limit = null, int? dep = null) => SendAsync<List<Serviceauftrag>>(HttpMethod.Get, "Serviceauftrag", new { filter, limit, dep });
 
-        public Task<List<Newsletter>> NewsletterAllAsync(int? limit = null, int? dep = null) => SendAsync<List<Newsletter>>(HttpMethod.Get, "Newsletter", new { limit, dep });
+        public Task<List<Newsletter>> NewsletterAllAsync(string filter = null, int? limit = null, int? dep = null) => SendAsync<List<Newsletter>>(HttpMethod.Get, "Newsletter", new { filter, limit, dep });
 
         public Task<List<AnredeOBJ>> AnredeAllAsync() => SendAsync<List<AnredeOBJ>>(HttpMethod.Get, "Anrede");
 

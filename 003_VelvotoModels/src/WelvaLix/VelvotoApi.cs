@@ -589,10 +589,10 @@ namespace WelvaLix
         {
             Dokument ordinePresoInCarico = null;
             bool keepGoing = false;
-            if (ordine.GARSARIA_PresoInCarico &&
-                ordine.GARSARIA_Dipendente_PresoInCarico != null)
+            if (QuartaGamma ? ordine.GARSARIA_PresoInCarico4Gamma && ordine.GARSARIA_Dipendente_PresoInCarico4Gamma != null :
+                ordine.GARSARIA_PresoInCarico && ordine.GARSARIA_Dipendente_PresoInCarico != null)
             {
-                //Se l'ordine era già preso in carico
+                //Se l'ordine (o la sua quarta gamma) era già preso in carico
                 keepGoing = true;
             }
             else
@@ -722,7 +722,7 @@ namespace WelvaLix
                         dep = null;
                     }
                     string filter;
-                    filter = "Z_User=='" + username + "',Z_Password=='" + password + "'";
+                    filter = "Z_User==" + ValoreFiltro(username) + ",Z_Password==" + ValoreFiltro(password);
                     List<Kontakt> utenti = await AuthAction(async () => await Client.KontaktAllAsync(filter: filter, sort: null, limit: 1, dep: dep));
                     if (utenti != null && utenti.Count > 0)
                     {
@@ -914,7 +914,7 @@ namespace WelvaLix
                         dep = null;
                     }
                     string filter;
-                    filter = "Z_User=='" + username + "',Z_Password=='" + password + "'";
+                    filter = "Z_User==" + ValoreFiltro(username) + ",Z_Password==" + ValoreFiltro(password);
                     List<Kontakt> utenti = await AuthAction(async () => await Client.KontaktAllAsync(filter: filter, sort: null, limit: 1, dep: dep));
                     if (utenti != null && utenti.Count > 0)
                     {
@@ -1105,6 +1105,8 @@ namespace WelvaLix
         public static async Task<string> Login(string User, string Password, string Database, string EndPoint, bool saveCredential = true, string[] Moduli = null)
         {
             string sessionID = null;
+            // Senza salvataggio delle credenziali (verifica) si usa un client a parte, così la connessione in uso resta valida
+            var client = saveCredential ? Client : new global::Velvoto.VelvotoAPIClient(EndPoint);
 
             try
             {
@@ -1114,20 +1116,13 @@ namespace WelvaLix
                     VelvotoPassword = Password;
                     VelvotoDatabase = Database;
                     VelvotoApiModuli = Moduli;
+                    VelvotoAPIEndPoint = EndPoint;
+                    Client.BaseUrl = EndPoint;
                 }
-                VelvotoAPIEndPoint = EndPoint;
-                Client.BaseUrl = EndPoint;
-                sessionID = await Client.LoginPOSTAsync(GetLoginRequest(User, Password, Database, Moduli));
-                Client.SetSessionID(sessionID);
+                sessionID = await client.LoginPOSTAsync(GetLoginRequest(User, Password, Database, Moduli));
+                client.SetSessionID(sessionID);
             }
             catch { }
-            finally
-            {
-                if (!saveCredential)
-                {
-                    DisposeClient();
-                }
-            }
             return sessionID;
         }
 
@@ -1159,6 +1154,16 @@ namespace WelvaLix
             VelvotoDatabase = null;
             VelvotoAPIEndPoint = null;
             VelvotoApiModuli = null;
+        }
+
+        /// <summary>
+        /// Ritorna il valore tra apici per un filtro, o tra virgolette se contiene un apice, così che nessun suo carattere chiuda il valore o cambi il filtro
+        /// </summary>
+        /// <param name="valore">Valore da cercare</param>
+        /// <exception cref="ArgumentException">Il valore contiene sia apici sia virgolette</exception>
+        private static string ValoreFiltro(string valore)
+        {
+            return !valore.Contains('\'') ? "'" + valore + "'" : !valore.Contains('"') ? "\"" + valore + "\"" : throw new ArgumentException("Valore non ammesso in un filtro", nameof(valore));
         }
 
         internal static async Task<T> AuthAction<T>(Func<Task<T>> azione)
@@ -1237,13 +1242,13 @@ namespace WelvaLix
 
                     if (!string.IsNullOrWhiteSpace(Cognome))
                     {
-                        filter += "Name@='" + Cognome + "'";
+                        filter += "Name@=" + ValoreFiltro(Cognome);
                         filter += !string.IsNullOrWhiteSpace(Nome) ? "," : "";
                     }
 
                     if (!string.IsNullOrWhiteSpace(Nome))
                     {
-                        filter += "Vorname@='" + Nome + "'";
+                        filter += "Vorname@=" + ValoreFiltro(Nome);
                     }
 
                     Adressverwaltung = string.IsNullOrWhiteSpace(Adressverwaltung) ? null : Adressverwaltung;
@@ -1419,7 +1424,7 @@ namespace WelvaLix
             List<Brief> ritorno = null;
             try
             {
-                ritorno = await AuthAction(async () => await Client.BriefAllAsync(limit: 500, dep: 2));
+                ritorno = await AuthAction(async () => await Client.BriefAllAsync(filter: string.Format("Adresse=={0}", idIndirizzo), limit: 500, dep: 2));
             }
             catch { }
 
@@ -1453,7 +1458,7 @@ namespace WelvaLix
             List<Newsletter> ritorno = null;
             try
             {
-                ritorno = await AuthAction(async () => await Client.NewsletterAllAsync(limit: 500, dep: 2));
+                ritorno = await AuthAction(async () => await Client.NewsletterAllAsync(filter: string.Format("Adresse=={0}", idIndirizzo), limit: 500, dep: 2));
             }
             catch { }
 
