@@ -2,6 +2,8 @@ using Clienti.LocalData.Models;
 using Clienti.ViewModels;
 using Clienti.Views;
 using Stubs.Host;
+using Velvoto.Models;
+using WelvaLix.Velvoto.Models;
 using Xunit;
 
 namespace Tests.Clienti;
@@ -103,5 +105,28 @@ public class AddToCartTests : IClassFixture<ErpFixture>
         await ClientiHost.Do(() => aggiungi.PreferitiCommand.ExecuteAsync(aggiungi.Articolo));
 
         await ClientiHost.WaitFor(() => !aggiungi.IsRunning && Etichetta().Text == "Aggiunto ai Preferiti");
+    }
+
+    [Fact]
+    public async Task A_line_of_a_hidden_group_opens_without_the_units_and_toggles_the_favourite()
+    {
+        using var app = new ClientiHost();
+        await app.StartLoggedIn();
+        // A packaging line (its group is hidden from the app) in the cart, and no units: their
+        // lookup at the start failed.
+        var riga = await MauiHost.Dispatcher.DispatchAsync(() =>
+        {
+            ModelliOrdini.AggiungiAlCarrello(new Artikel { ArtikelNr = "IMB001" }, new Einheit { EinheitNr = "PZ" }, 1, null);
+            return ModelliOrdini.Carrello.RigheModelli.Single();
+        });
+        VelvotoValoriTabelle.GARSARIA_UnitaMisura = null;
+
+        await ClientiHost.Do(() => ((Shell)MauiHost.Window.Page).GoToAsync("AggiungiAlCarrelloPage", true, new Dictionary<string, object> { { "Id_Articolo", null }, { "RigaCarrello", riga } }));
+        var aggiungi = await ClientiHost.ViewModelOf<AggiungiAlCarrelloPage, AggiungiAlCarrelloViewModel>();
+        await ClientiHost.WaitFor(() => aggiungi.Articolo?.ArtikelNr == "IMB001" && aggiungi.ListaUnitaMisura?.Count == 0 && !aggiungi.IsRunning);
+        Assert.Null(aggiungi.Categoria);
+
+        await ClientiHost.Do(() => aggiungi.PreferitiCommand.ExecuteAsync(aggiungi.Articolo));
+        await ClientiHost.WaitFor(() => !aggiungi.IsRunning && MauiHost.CurrentPage.GetVisualTreeDescendants().OfType<Label>().Any(l => l.Text == "Aggiunto ai Preferiti"));
     }
 }

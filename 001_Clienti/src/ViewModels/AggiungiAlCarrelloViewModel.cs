@@ -26,22 +26,22 @@ public partial class AggiungiAlCarrelloViewModel : BaseViewModel
     [ObservableProperty] private string id_Articolo;
     partial void OnId_ArticoloChanged(string? oldValue, string? newValue)
     {
-        // IsRunning is set even for a blank id, and is only cleared inside the background task, so
-        // a blank id leaves it true.
-        IsRunning = true;
+        // IsRunning is set only for a product to load, and is cleared at the end of the background
+        // task.
         if (!string.IsNullOrWhiteSpace(newValue))
         {
+            IsRunning = true;
             Task.Run(async () =>
             {
                 Articolo = await VelvotoApi.GARSARIA_GetProtottioPerID(newValue, true);
                 if (Articolo != null)
                 {
-                    Categoria = App.CategorieProdotto.FirstOrDefault(x => x.ArtikelgruppeNr == Articolo.Artikelgruppe?.ArtikelgruppeNr);
+                    Categoria = App.CategorieProdotto?.FirstOrDefault(x => x.ArtikelgruppeNr == Articolo.Artikelgruppe?.ArtikelgruppeNr);
                 }
                 // Nulling first makes the toolkit raise a change even if the new list looks the
-                // same, so the picker rebinds.
+                // same, so the picker rebinds. Units that could not be loaded give an empty list.
                 ListaUnitaMisura = null;
-                ListaUnitaMisura = new(VelvotoValoriTabelle.GARSARIA_UnitaMisura);
+                ListaUnitaMisura = new(VelvotoValoriTabelle.GARSARIA_UnitaMisura ?? new());
                 // Cleared before matching so a unit left over from the previous product never
                 // survives into this one.
                 UnitaMisuraSelezionata = null;
@@ -116,9 +116,9 @@ public partial class AggiungiAlCarrelloViewModel : BaseViewModel
             MainThread.BeginInvokeOnMainThread(() => IsRunning = true);
             await Task.Run(() =>
             {
-                // Categoria is dereferenced here; it stays null when the product's group is not in
-                // App.CategorieProdotto.
-                var result = Clienti.LocalData.Models.Preferiti.AggiungiRimuoviPreferito(articolo, Categoria.Bezeichnung);
+                // Categoria stays null when the product's group is not in App.CategorieProdotto: the
+                // favourite then has no category.
+                var result = Clienti.LocalData.Models.Preferiti.AggiungiRimuoviPreferito(articolo, Categoria?.Bezeichnung);
                 MainThread.BeginInvokeOnMainThread(() =>
                 {
                     // Raised again so bindings reading favourite state from Articolo refresh after

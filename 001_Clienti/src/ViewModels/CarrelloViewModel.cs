@@ -129,10 +129,15 @@ namespace Clienti.ViewModels
         void _svuotaCarrello()
         {
             IsRunning = true;
-            // When clearing fails LoadCarrello is not called, so IsRunning stays set.
+            // When clearing fails the error is shown and the page is free again.
             if (ModelliOrdini.SvuotaCarrello())
             {
                 LoadCarrello();
+            }
+            else
+            {
+                IsRunning = false;
+                CrossUtils.MessageBox.ShowError("Qualcosa è andato storto durante lo svuotamento del carrello");
             }
         }
 

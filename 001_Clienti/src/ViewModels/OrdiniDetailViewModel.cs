@@ -159,7 +159,7 @@ namespace Clienti.ViewModels
                                 // line delete fails, the template is kept and the error is shown.
                                 if (riga.Delete() && Ordine.Delete())
                                 {
-                                    await Shell.Current.GoToAsync("..");
+                                    await Microsoft.Maui.ApplicationModel.MainThread.InvokeOnMainThreadAsync(() => Shell.Current.GoToAsync(".."));
                                 }
                                 else
                                 {
@@ -177,8 +177,7 @@ namespace Clienti.ViewModels
         }
         /// <summary>
         /// Saves all pending changes in the shared local context, including edits made elsewhere,
-        /// and requires a non-blank template name. A failed save is ignored and the page still
-        /// closes.
+        /// and requires a non-blank template name. A failed save is shown and the page stays open.
         /// </summary>
         [RelayCommand]
         private async Task SalvaOrdine()
@@ -192,7 +191,9 @@ namespace Clienti.ViewModels
                 }
                 catch
                 {
-
+                    IsRunning = false;
+                    CrossUtils.MessageBox.ShowError("Qualcosa è andato storto durante il salvataggio del modello", "Errore", null, "Ok");
+                    return;
                 }
                 IsRunning = false;
                 await Shell.Current.GoToAsync("..");

@@ -29,12 +29,15 @@ namespace Clienti.ViewModels
                 if(query != null)
                 {
                     var group = query.GroupBy(x => x.Categoria);
-                    ElencoPreferiti = new ObservableCollection<PreferitiUI>();
+                    // Filled before it is bound, so the view gets no collection change off the main
+                    // thread.
+                    var elenco = new ObservableCollection<PreferitiUI>();
                     foreach(var x in group)
                     {
                         var tmp = new PreferitiUI(x.Key, x.ToList());
-                        ElencoPreferiti.Add(tmp);
+                        elenco.Add(tmp);
                     }
+                    ElencoPreferiti = elenco;
                 }
                 Microsoft.Maui.ApplicationModel.MainThread.BeginInvokeOnMainThread(() => { IsRunning = false; });
             });
