@@ -70,7 +70,7 @@ namespace Velvoto.Models
             {
                 // A null stored value is passed on as an empty string for the converter to handle;
                 // a stored number is written with the invariant culture, as the converter reads it.
-                return Converters.CustomFieldToDouble(System.Convert.ToString(this.Zusatzfelder["Z_ValoreOrdinato"], System.Globalization.CultureInfo.InvariantCulture) ?? "");
+                return Converters.CustomFieldToDouble(System.Convert.ToString(this.Zusatzfelder["Z_ValoreOrdinato"], System.Globalization.CultureInfo.InvariantCulture));
             }
             set
             {
