@@ -118,7 +118,7 @@ public partial class AggiungiAlCarrelloViewModel : BaseViewModel
             {
                 // Categoria stays null when the product's group is not in App.CategorieProdotto: the
                 // favourite then has no category.
-                var result = Clienti.LocalData.Models.Preferiti.AggiungiRimuoviPreferito(articolo, Categoria?.Bezeichnung);
+                Clienti.LocalData.Models.Preferiti.AggiungiRimuoviPreferito(articolo, Categoria?.Bezeichnung);
                 MainThread.BeginInvokeOnMainThread(() =>
                 {
                     // Raised again so bindings reading favourite state from Articolo refresh after

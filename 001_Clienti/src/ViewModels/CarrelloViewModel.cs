@@ -22,7 +22,7 @@ namespace Clienti.ViewModels
             IsRunning = true;
             // Every cart line is read into memory before the cart is picked, though the list is
             // not used below.
-            var righearticoli = App.LocalDB.RigheModelli.ToList();
+            App.LocalDB.RigheModelli.ToList();
             Carrello = null;
             // Only the cart flagged IsTemp is loaded; if none exists a new, empty cart is used and
             // is not stored here.
@@ -39,7 +39,7 @@ namespace Clienti.ViewModels
                 Carrello.DataTermineConsegna = DataMinima;
                 // The nested date change raises no notification of its own, so both the cart and
                 // the date name are announced by hand.
-                OnPropertyChanged("Carrello");
+                OnPropertyChanged(nameof(Carrello));
                 OnPropertyChanged(nameof(Carrello.DataTermineConsegna));
             }
             
@@ -182,8 +182,8 @@ namespace Clienti.ViewModels
                 // be worked out.
                 if (!Carrello.DataTermineConsegna.HasValue) Carrello.DataTermineConsegna = DataMinima;
                 var primaDisponibilita = VelvotoApi.GARSARIA_GetProssimoGiornoUtile(Carrello.DataTermineConsegna.Value);
-                var prossimaDispobilita = primaDisponibilita.ToString("dddd dd MMMM");
-                CrossUtils.MessageBox.Show("Attenzione", "Non è possibile evadere l'ordine nella data indicata!\r\nIl primo giorno utile dopo la data desiderata è: " + prossimaDispobilita);
+                var prossimaDisponibilita = primaDisponibilita.ToString("dddd dd MMMM");
+                CrossUtils.MessageBox.Show("Attenzione", "Non è possibile evadere l'ordine nella data indicata!\r\nIl primo giorno utile dopo la data desiderata è: " + prossimaDisponibilita);
             }
         }
 

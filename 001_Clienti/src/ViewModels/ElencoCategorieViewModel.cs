@@ -53,11 +53,10 @@ namespace Clienti.ViewModels
                 catch { }
                 if (categorieProdotti != null && categorieProdotti.Count > 0)
                 { 
-                    var ret = new ObservableCollection<Artikelgruppe>(categorieProdotti);
                     // Only a non-empty result is stored back, so a failed fetch is tried again on
                     // the next load.
                     WelvaLix.Velvoto.Models.VelvotoValoriTabelle.GARSARIA_CategorieProdotto = categorieProdotti;
-                    return ret;
+                    return new ObservableCollection<Artikelgruppe>(categorieProdotti);
                 }
                 else
                     return new ObservableCollection<Artikelgruppe>();
@@ -68,7 +67,7 @@ namespace Clienti.ViewModels
         public async Task LoadDataAsync()
         {
             ElencoCategorie = await GetData();
-            OnPropertyChanged("ElencoCategorie");
+            OnPropertyChanged(nameof(ElencoCategorie));
             OnPropertyChanged(nameof(NomeUtente));
         }
 

@@ -92,7 +92,7 @@ public partial class ElencoProdottiViewModel : BaseViewModel
             {
                 // Toggles the favourite in local storage on a pool thread; the result is not used
                 // here.
-                Clienti.LocalData.Models.Preferiti p = Clienti.LocalData.Models.Preferiti.AggiungiRimuoviPreferito(articolo, Categoria.Bezeichnung);
+                Clienti.LocalData.Models.Preferiti.AggiungiRimuoviPreferito(articolo, Categoria.Bezeichnung);
 
                 MainThread.BeginInvokeOnMainThread(() =>
                 {

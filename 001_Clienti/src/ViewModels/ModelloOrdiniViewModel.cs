@@ -41,7 +41,7 @@ namespace Clienti.ViewModels
                 {
                     // Reading every template line fills the context cache, so each template's
                     // RigheModelli is populated without a query per template.
-                    var dummy = App.LocalDB.RigheModelli.ToList(); //load into cache
+                    App.LocalDB.RigheModelli.ToList(); //load into cache
                     GC.Collect();
                 }
             }
@@ -96,8 +96,7 @@ namespace Clienti.ViewModels
                     if (modello.RigheModelli is not null && modello.RigheModelli.Count > 0)
                     {
                         IsRunning = true;
-                        bool res = ModelliOrdini.AggiungiAlCarrello(modello.RigheModelli.ToList());
-                        if (res)
+                        if (ModelliOrdini.AggiungiAlCarrello(modello.RigheModelli.ToList()))
                         {
                             // Template notes go on a new line after any notes already in the cart,
                             // and a cart holding only whitespace is cleared first; for example "A"

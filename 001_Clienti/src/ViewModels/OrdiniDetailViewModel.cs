@@ -76,13 +76,13 @@ namespace Clienti.ViewModels
                     element.Focus();
                     if(element.GetType() == typeof(Microsoft.Maui.Controls.Entry))
                     {
-                        Microsoft.Maui.Controls.Entry tmp = element as Microsoft.Maui.Controls.Entry;
-                        tmp.CursorPosition = tmp.Text.Length;
+                        Microsoft.Maui.Controls.Entry entry = element as Microsoft.Maui.Controls.Entry;
+                        entry.CursorPosition = entry.Text.Length;
                     }
                     if (element.GetType() == typeof(Microsoft.Maui.Controls.Editor))
                     {
-                        Microsoft.Maui.Controls.Editor tmp = element as Microsoft.Maui.Controls.Editor;
-                        tmp.CursorPosition = tmp.Text.Length;
+                        Microsoft.Maui.Controls.Editor editor = element as Microsoft.Maui.Controls.Editor;
+                        editor.CursorPosition = editor.Text.Length;
                     }
                 }
                 catch

@@ -34,8 +34,7 @@ namespace Clienti.ViewModels
                     var elenco = new ObservableCollection<PreferitiUI>();
                     foreach(var x in group)
                     {
-                        var tmp = new PreferitiUI(x.Key, x.ToList());
-                        elenco.Add(tmp);
+                        elenco.Add(new PreferitiUI(x.Key, x.ToList()));
                     }
                     ElencoPreferiti = elenco;
                 }

@@ -40,9 +40,7 @@ public partial class SplashPage : ContentPage
         string DATABASE = VelvotoApi.VelvotoCredentials.DATABASE;
         string API_URL = VelvotoApi.VelvotoCredentials.API_URL;
 
-        var loginResult = await VelvotoApi.Login(USER, PASSWORD, DATABASE, API_URL, true, null);
-
-        string sessionID = loginResult;
+        string sessionID = await VelvotoApi.Login(USER, PASSWORD, DATABASE, API_URL, true, null);
 
         int count = 0;
         var timer = Application.Current.Dispatcher.CreateTimer();
@@ -77,13 +75,13 @@ public partial class SplashPage : ContentPage
                             // Saved credentials that no longer log in are wiped, so the next start
                             // goes straight to the login page.
                             Impostazioni.Clear();
-                            Application.Current.MainPage = new UserLoginPage(new UserLoginViewModel() { });
+                            Application.Current.MainPage = new UserLoginPage(new UserLoginViewModel());
                         }
 
                     });
                 }
                 else
-                    Application.Current.MainPage = new UserLoginPage(new UserLoginViewModel() { });
+                    Application.Current.MainPage = new UserLoginPage(new UserLoginViewModel());
             }
             // Login is awaited before the timer starts, so sessionID never changes inside the
             // ticks. An empty session therefore always ends here after four ticks, about four
@@ -97,14 +95,14 @@ public partial class SplashPage : ContentPage
                     MessageBox.Show(
                         "Attenzione",
                         "Impossibile collegarsi al sistema. Riprova più tardi",
-                        new Action(() =>
+                        () =>
                         {
                             try
                             {
                                 Application.Current.Quit();
                             }
                             catch { }
-                        }),
+                        },
                         "Ok");
                 });
             }
