@@ -32,12 +32,10 @@ public static class MessageBox
     /// <param name="duration"></param>
     public static async void ShowToast(string text, ToastDuration duration = ToastDuration.Short)
     {
-        var cancellationTokenSource = new CancellationTokenSource();
-
         double fontSize = 14;
-        var toast = CommunityToolkit.Maui.Alerts.Toast.Make(text, duration, fontSize);
+        var toast = Toast.Make(text, duration, fontSize);
 
-        await toast.Show(cancellationTokenSource.Token);
+        await toast.Show();
     }
 
     public static void ShowError(string message, string title = "Errore", Action toInvokeAfterOk = null,

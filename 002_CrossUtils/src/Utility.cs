@@ -12,8 +12,7 @@ public static class Utility
         var loadPage = new ContentPage();
         var activityIndicator = new ActivityIndicator { IsRunning = true, VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.Center };
 
-        loadPage.Content = new Grid();
-        (loadPage.Content as Grid).Add(activityIndicator);
+        loadPage.Content = new Grid { activityIndicator };
         await Application.Current.MainPage.Navigation.PushModalAsync(loadPage);
         
         // The action runs synchronously between push and pop, so the indicator stays on screen
