@@ -36,8 +36,7 @@ namespace WelvaLix
                 {
                     dep = null;
                 }
-                string filter;
-                filter = "Z_ArtImballaggio==true";
+                string filter = "Z_ArtImballaggio==true";
                 ritorno = await AuthAction(async () => await Client.ArtikelAllAsync(filter: filter, sort: null, dep: dep));
             }
             catch { }
@@ -65,8 +64,7 @@ namespace WelvaLix
                 {
                     dep = null;
                 }
-                string filter;
-                filter = "Z_GR_NascondiAPP==false";
+                string filter = "Z_GR_NascondiAPP==false";
                 ritorno = await AuthAction(async () => await Client.ArtikelgruppeAllAsync(filter: filter, sort: null, dep: dep));
             }
             catch { }
@@ -98,8 +96,7 @@ namespace WelvaLix
                     {
                         dep = null;
                     }
-                    string filter;
-                    filter = $"Artikelgruppe==\"{categoria}\",Z_AbilitaApp==true";
+                    string filter = $"Artikelgruppe==\"{categoria}\",Z_AbilitaApp==true";
                     ritorno = await AuthAction(async () => await Client.ArtikelAllAsync(filter: filter, sort: null, limit: 5000, dep: dep));
                 }
                 catch { }
@@ -169,8 +166,7 @@ namespace WelvaLix
                 {
                     dep = null;
                 }
-                string filter;
-                filter = "Z_AbilitatoApp==true";
+                string filter = "Z_AbilitatoApp==true";
                 ritorno = await AuthAction(async () => await Client.EinheitAllAsync(filter: filter, sort: null, dep: dep));
             }
             catch { }
@@ -199,13 +195,9 @@ namespace WelvaLix
                 {
                     dep = null;
                 }
-                string sort;
-                string filter;
-                sort = null;
-                filter = null;
                 ritorno = await AuthAction(async () => await Client.PROMitarbeiterAllAsync(
-                    filter: filter,
-                    sort: sort,
+                    filter: null,
+                    sort: null,
                     dep: dep));
             }
             catch { }
@@ -234,13 +226,9 @@ namespace WelvaLix
                 {
                     dep = null;
                 }
-                string sort;
-                string filter;
-                sort = null;
-                filter = null;
                 ritorno = await AuthAction(async () => await Client.FeiertagAllAsync(
-                    filter: filter,
-                    sort: sort,
+                    filter: null,
+                    sort: null,
                     dep: dep));
             }
             catch { }
@@ -680,8 +668,7 @@ namespace WelvaLix
                         filter = null;
                     }
 
-                    string sort;
-                    sort = "-Datum";
+                    string sort = "-Datum";
 
                     ritorno = await AuthAction(async () => await Client.DokumentAllAsync(filter: filter, sort: sort, dep: 1));
                 }
@@ -721,8 +708,7 @@ namespace WelvaLix
                     {
                         dep = null;
                     }
-                    string filter;
-                    filter = "Z_User==" + ValoreFiltro(username) + ",Z_Password==" + ValoreFiltro(password);
+                    string filter = "Z_User==" + ValoreFiltro(username) + ",Z_Password==" + ValoreFiltro(password);
                     List<Kontakt> utenti = await AuthAction(async () => await Client.KontaktAllAsync(filter: filter, sort: null, limit: 1, dep: dep));
                     if (utenti != null && utenti.Count > 0)
                     {
@@ -913,8 +899,7 @@ namespace WelvaLix
                     {
                         dep = null;
                     }
-                    string filter;
-                    filter = "Z_User==" + ValoreFiltro(username) + ",Z_Password==" + ValoreFiltro(password);
+                    string filter = "Z_User==" + ValoreFiltro(username) + ",Z_Password==" + ValoreFiltro(password);
                     List<Kontakt> utenti = await AuthAction(async () => await Client.KontaktAllAsync(filter: filter, sort: null, limit: 1, dep: dep));
                     if (utenti != null && utenti.Count > 0)
                     {
@@ -2324,8 +2309,6 @@ namespace WelvaLix
 
             VelvotoValoriTabelle.Vocativi = await GetVocativi();
             VelvotoValoriTabelle.Intestazioni = await GetIntestazioni();
-
-            return;
         }
         #endregion
     }
