@@ -27,7 +27,7 @@ public class CatalogTests : IClassFixture<ErpFixture>
     [Fact]
     public async Task Products_of_a_category_are_the_enabled_ones_by_description()
     {
-        var prodotti = await VelvotoApi.GARSARIA_GetProtottiiPerCategoria("FRU");
+        var prodotti = await VelvotoApi.GARSARIA_GetProdottiPerCategoria("FRU");
 
         Assert.Equal(new[] { "Arance Tarocco", "Banane", "Mele Golden" }, prodotti.Select(p => p.Bezeichnung1));
     }

@@ -34,10 +34,10 @@ public class PxAppTests : IClassFixture<ErpFixture>
         Assert.Equal(103, (await VelvotoApi.PXAPP_GetUtenteApp("paolo", "dell'orto")).KontaktNr);
         Assert.Null(await VelvotoApi.GARSARIA_GetUtenteApp("paolo", "neri2027"));
 
-        var (url, headers) = await VelvotoApi.PXAPP_GetURlDownloadDocumento(1, VelvotoApi.PXAPP_TipoDocumentoAllegato.Indirizzi);
+        var (url, headers) = await VelvotoApi.PXAPP_GetUrlDownloadDocumento(1, VelvotoApi.PXAPP_TipoDocumentoAllegato.Indirizzi);
         Assert.Equal(_erp.Url + "/pxapi/v4/PRO/Datei/F-0002", url);
         Assert.Matches("(?m)^PxSessionId: [0-9a-f]{32}", headers);
-        Assert.EndsWith("/PRO/Datei/F-0001", (await VelvotoApi.PXAPP_GetURlDownloadDocumento(1)).Item1);
-        Assert.Null(await VelvotoApi.PXAPP_GetURlDownloadDocumento(99));
+        Assert.EndsWith("/PRO/Datei/F-0001", (await VelvotoApi.PXAPP_GetUrlDownloadDocumento(1)).Item1);
+        Assert.Null(await VelvotoApi.PXAPP_GetUrlDownloadDocumento(99));
     }
 }

@@ -33,7 +33,7 @@ public partial class AggiungiAlCarrelloViewModel : BaseViewModel
             IsRunning = true;
             Task.Run(async () =>
             {
-                Articolo = await VelvotoApi.GARSARIA_GetProtottioPerID(newValue, true);
+                Articolo = await VelvotoApi.GARSARIA_GetProdottoPerID(newValue, true);
                 if (Articolo != null)
                 {
                     Categoria = App.CategorieProdotto?.FirstOrDefault(x => x.ArtikelgruppeNr == Articolo.Artikelgruppe?.ArtikelgruppeNr);

@@ -51,11 +51,11 @@ public partial class ElencoProdottiViewModel : BaseViewModel
 
         Task.Run(async () =>
         {
-            var prodotti_load = await WelvaLix.VelvotoApi.GARSARIA_GetProtottiiPerCategoria(Categoria.ArtikelgruppeNr, false);
+            var prodotti_load = await WelvaLix.VelvotoApi.GARSARIA_GetProdottiPerCategoria(Categoria.ArtikelgruppeNr, false);
             // An empty or null first answer triggers exactly one repeat of the same request before
             // the category is treated as empty.
             if (prodotti_load is null || prodotti_load.Count == 0)
-                prodotti_load = await WelvaLix.VelvotoApi.GARSARIA_GetProtottiiPerCategoria(Categoria.ArtikelgruppeNr, false);
+                prodotti_load = await WelvaLix.VelvotoApi.GARSARIA_GetProdottiPerCategoria(Categoria.ArtikelgruppeNr, false);
 
 
             if (prodotti_load is not null && prodotti_load.Count > 0)

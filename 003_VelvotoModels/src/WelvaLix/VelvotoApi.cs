@@ -79,7 +79,7 @@ namespace WelvaLix
         /// <param name="categoria">Nome della Categoria da filtrare per la lista dei prodotti</param>
         /// <param name="dettagliato">Imposta a true per ricevere i dettagli per ogni prodotto</param>
         /// <returns>Lista di prodotti</returns>
-        public static async Task<List<Artikel>> GARSARIA_GetProtottiiPerCategoria(string categoria, bool dettagliato = false)
+        public static async Task<List<Artikel>> GARSARIA_GetProdottiPerCategoria(string categoria, bool dettagliato = false)
         {
             List<Artikel> ritorno = null;
 
@@ -118,7 +118,7 @@ namespace WelvaLix
         /// <param name="idProdotto">Prodotto da ricercare</param>
         /// <param name="dettagliato">Imposta a true per ricevere i dettagli per ogni prodotto</param>
         /// <returns>Prodotto trovato</returns>
-        public static async Task<Artikel> GARSARIA_GetProtottioPerID(string idProdotto, bool dettagliato = true)
+        public static async Task<Artikel> GARSARIA_GetProdottoPerID(string idProdotto, bool dettagliato = true)
         {
             Artikel ritorno = null;
 
@@ -820,7 +820,7 @@ namespace WelvaLix
         /// <param name="idDocumento">ID del documento da cercare</param>
         /// <param name="tipoDocumento">Tipo di documento da cercare (indirizzi/documenti)</param>
         /// <returns>Ritorna la tupla con url e header della richiesta. Tupla nulla in caso di errore</returns>
-        public static async Task<Tuple<string, string>> PXAPP_GetURlDownloadDocumento(int idDocumento, PXAPP_TipoDocumentoAllegato tipoDocumento = PXAPP_TipoDocumentoAllegato.Documenti)
+        public static async Task<Tuple<string, string>> PXAPP_GetUrlDownloadDocumento(int idDocumento, PXAPP_TipoDocumentoAllegato tipoDocumento = PXAPP_TipoDocumentoAllegato.Documenti)
         {
             using (var request_ = new HttpRequestMessage())
             {
