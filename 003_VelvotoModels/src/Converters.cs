@@ -33,15 +33,15 @@ namespace Velvoto.Models
             string result = null;
             if(source != null)
             {
-                string outpuFormat = "yyyy-MM-dd";
+                string outputFormat = "yyyy-MM-dd";
                 // With includeTime, 2024-03-05 14:07:09 becomes "2024-03-05 14:07:09"; without it,
                 // "2024-03-05".
-                outpuFormat += includeTime ? " HH:mm:ss" : "";
+                outputFormat += includeTime ? " HH:mm:ss" : "";
                 try
                 {
                     // The format string has no culture argument, so the current culture's calendar
                     // applies.
-                    result = source.Value.ToString(outpuFormat);
+                    result = source.Value.ToString(outputFormat);
                 }
                 catch
                 {
@@ -88,7 +88,7 @@ namespace Velvoto.Models
 
         public static bool CustomFieldToBool(object source)
         {
-            bool? result = false;
+            bool result = false;
             try
             {
                 // Convert.ToBoolean throws for strings other than "true" or "false"; the catch
@@ -102,12 +102,12 @@ namespace Velvoto.Models
             if (source != null)
             {
                 // The string "1" maps to true; "0" and any other unparsed text stay false.
-                var convert = source != null ? source.ToString() : null; if (convert == null) convert = ""; if (convert == "1")
+                if (source.ToString() == "1")
                 {
                     result = true;
                 }
             }
-            return result ?? false;
+            return result;
         }
     }
     

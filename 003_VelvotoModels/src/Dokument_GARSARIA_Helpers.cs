@@ -247,15 +247,14 @@ namespace Velvoto.Models
         [Newtonsoft.Json.JsonIgnore()]
         public List<Position> GARSARIA_RigheNormali
         {
-            // Excludes packaging lines. The trailing ?? null adds nothing: the result is null only
-            // when Positionen is null.
-            get { return Positionen?.Where(x => x.Artikel.GARSARIA_QuartaGamma == false && x.Artikel.GARSARIA_IsImballaggio == false)?.ToList() ?? null; }
+            // Excludes packaging lines; null when Positionen is null.
+            get { return Positionen?.Where(x => x.Artikel.GARSARIA_QuartaGamma == false && x.Artikel.GARSARIA_IsImballaggio == false)?.ToList(); }
         }
 
         [Newtonsoft.Json.JsonIgnore()]
         public List<Position> GARSARIA_RigheQuartaGamma
         {
-            get { return Positionen?.Where(x => x.Artikel.GARSARIA_QuartaGamma == true && x.Artikel.GARSARIA_IsImballaggio == false)?.ToList() ?? null; }
+            get { return Positionen?.Where(x => x.Artikel.GARSARIA_QuartaGamma == true && x.Artikel.GARSARIA_IsImballaggio == false)?.ToList(); }
         }
 
         [Newtonsoft.Json.JsonIgnore()]
@@ -298,9 +297,9 @@ namespace Velvoto.Models
         /// </summary>
         public static Dokument NuovoOrdineAcquisto()
         {
-            Dokument tmp = new Dokument();
-            GARSARIA_CheckAndAddZUS_Ordine(tmp);
-            return tmp;
+            Dokument ordine = new Dokument();
+            GARSARIA_CheckAndAddZUS_Ordine(ordine);
+            return ordine;
 
         }
         public void GARSARIA_CheckAndAddZUS_Ordine()
